@@ -39,7 +39,7 @@ public class HpManagerAndRespawner : MonoBehaviour
         Vector2 position = new Vector2(0, 0);
 
 
-        GameObject currentPlatform = Instantiate(platform, position, Quaternion.identity);
+        Instantiate(platform, position, Quaternion.identity);
         currentPlayer = Instantiate(player, position, Quaternion.identity);
 
     }
