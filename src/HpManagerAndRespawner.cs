@@ -16,7 +16,7 @@ public class HpManagerAndRespawner : MonoBehaviour
     {
         // Sized from the starting hp, so indexes 0 to hp-1 match the lives.
         hearts = new GameObject[hp];
-        SpawnPlayerAndSetHP();
+        SpawnPlatformAndPlayer();
         SpawnHearts();
     }
 
@@ -34,7 +34,7 @@ public class HpManagerAndRespawner : MonoBehaviour
             
     }
 
-    private void SpawnPlayerAndSetHP()
+    private void SpawnPlatformAndPlayer()
     {
         Vector2 position = new Vector2(0, 0);
 
@@ -51,7 +51,7 @@ public class HpManagerAndRespawner : MonoBehaviour
         Destroy(hearts[hp]);
         if (hp > 0)
         {
-            SpawnPlayerAndSetHP();
+            SpawnPlatformAndPlayer();
         }
         else
         {
